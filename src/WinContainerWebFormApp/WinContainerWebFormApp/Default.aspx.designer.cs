@@ -1,0 +1,11 @@
+namespace WinContainerWebFormApp
+{
+    public partial class Default
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.Literal HostLiteral;
+
+        protected global::System.Web.UI.WebControls.Literal AppNameLiteral;
+    }
+}
