@@ -31,7 +31,7 @@ namespace WinContainerWebFormApp
             {
                 if (ConfigurationManager.AppSettings[ApplicationName] != null)
                 {
-                    return ConfigurationManager.AppSettings[ApplicationName].ToString();
+                    return ConfigurationManager.AppSettings[ApplicationName];
                 }
                 return string.Empty;
             }
