@@ -6,7 +6,7 @@ namespace WinContainerWebFormApp
 {
     public partial class Default : System.Web.UI.Page
     {
-        private const string ApplicationName = "app-name";
+        private const string AppNameKey = "app-name";
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -29,9 +29,9 @@ namespace WinContainerWebFormApp
         {
             get
             {
-                if (ConfigurationManager.AppSettings[ApplicationName] != null)
+                if (ConfigurationManager.AppSettings[AppNameKey] != null)
                 {
-                    return ConfigurationManager.AppSettings[ApplicationName];
+                    return ConfigurationManager.AppSettings[AppNameKey];
                 }
                 return string.Empty;
             }
